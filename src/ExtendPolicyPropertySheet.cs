@@ -28,5 +28,7 @@ namespace DrataVex
         }
     }
 
+    public class PolicyPropertyPageControl : UserControl { }
+
     #endregion PolicyLockoutGuard
 }
