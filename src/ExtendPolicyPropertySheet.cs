@@ -21,9 +21,8 @@ namespace DrataVex
         /// </summary>
         protected override bool CheckAddPage(Interop.FPCLib.IFPCPersist currentObject, Interop.FPCLib.IFPCPersist parentArray)
         {
-            Interop.FPCLib.IFPCWebListener obj = currentObject as Interop.FPCLib.IFPCWebListener;
             // Any other object type, or no object, yields no page.
-            if (obj == null) return false;
+            if (!(currentObject is Interop.FPCLib.IFPCWebListener)) return false;
             return true;
         }
     }
